@@ -2039,7 +2039,7 @@ namespace sinmntinv_
 			{
 				//--METHODERRORHANDLINGBEGIN--
 				//--USERCODE65BABEGIN--
-				FillMessageObject("sinmntinvent : PreProcess1()", "ILBO0011", exx.Message);
+				FillMessageObject("sinmntinvent : PreProcess2()", "ILBO0012", exx.Message);
 				throw new System.Exception(exx.Message, exx);
 				//--USERCODE65BAEND--
 			}
@@ -2059,7 +2059,7 @@ namespace sinmntinv_
 			{
 				//--METHODERRORHANDLINGBEGIN--
 				//--USERCODE65BABEGIN--
-				FillMessageObject("sinmntinvent : PreProcess1()", "ILBO0011", exx.Message);
+				FillMessageObject("sinmntinvent : PreProcess2()", "ILBO0012", exx.Message);
 				throw new System.Exception(exx.Message, exx);
 				//--USERCODE65BAEND--
 			}
@@ -2203,7 +2203,7 @@ namespace sinmntinv_
 			{
 				//--METHODERRORHANDLINGBEGIN--
 				//--USERCODE70BABEGIN--
-				FillMessageObject("sinmntinvent : PreProcess1()", "ILBO0011", exx.Message);
+				FillMessageObject("sinmntinvent : PreProcess3()", "ILBO0013", exx.Message);
 				throw new System.Exception(exx.Message, exx);
 				//--USERCODE70BAEND--
 			}
@@ -2223,7 +2223,7 @@ namespace sinmntinv_
 			{
 				//--METHODERRORHANDLINGBEGIN--
 				//--USERCODE70BABEGIN--
-				FillMessageObject("sinmntinvent : PreProcess1()", "ILBO0011", exx.Message);
+				FillMessageObject("sinmntinvent : PreProcess3()", "ILBO0013", exx.Message);
 				throw new System.Exception(exx.Message, exx);
 				//--USERCODE70BAEND--
 			}

@@ -2266,9 +2266,7 @@ namespace sinmntinv_
             }
             catch (Exception exx)
             {
-                // This hook reports under the PreProcess1 context text and code ILBO0011, not the
-                // PreProcess2 ones used by the neighbouring hooks.
-                FillMessageObject("sinmntinvmain : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("sinmntinvmain : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -2288,7 +2286,7 @@ namespace sinmntinv_
             }
             catch (Exception exx)
             {
-                FillMessageObject("sinmntinvmain : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("sinmntinvmain : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -2444,8 +2442,7 @@ namespace sinmntinv_
             }
             catch (Exception exx)
             {
-                // This hook reports under the PreProcess1 context text and code ILBO0011.
-                FillMessageObject("sinmntinvmain : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("sinmntinvmain : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -2466,7 +2463,7 @@ namespace sinmntinv_
             }
             catch (Exception exx)
             {
-                FillMessageObject("sinmntinvmain : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("sinmntinvmain : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }

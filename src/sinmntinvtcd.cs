@@ -1501,7 +1501,7 @@ namespace sinmntinv_
             }
             catch (Exception Excp)
             {
-                FillMessageObject("sinmntinvtcd : PreProcess1()", "ILBO0011", Excp.Message);
+                FillMessageObject("sinmntinvtcd : PreProcess2()", "ILBO0012", Excp.Message);
                 throw new Exception(Excp.Message, Excp);
             }
 
@@ -1516,7 +1516,7 @@ namespace sinmntinv_
             }
             catch (Exception Excp)
             {
-                FillMessageObject("sinmntinvtcd : PreProcess1()", "ILBO0011", Excp.Message);
+                FillMessageObject("sinmntinvtcd : PreProcess2()", "ILBO0012", Excp.Message);
                 throw new Exception(Excp.Message, Excp);
             }
 
@@ -1626,7 +1626,7 @@ namespace sinmntinv_
             }
             catch (Exception Excp)
             {
-                FillMessageObject("sinmntinvtcd : PreProcess1()", "ILBO0011", Excp.Message);
+                FillMessageObject("sinmntinvtcd : PreProcess3()", "ILBO0013", Excp.Message);
                 throw new Exception(Excp.Message, Excp);
             }
 
@@ -1641,7 +1641,7 @@ namespace sinmntinv_
             }
             catch (Exception Excp)
             {
-                FillMessageObject("sinmntinvtcd : PreProcess1()", "ILBO0011", Excp.Message);
+                FillMessageObject("sinmntinvtcd : PreProcess3()", "ILBO0013", Excp.Message);
                 throw new Exception(Excp.Message, Excp);
             }
 

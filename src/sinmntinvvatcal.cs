@@ -1545,8 +1545,8 @@ namespace sinmntinv_
         }
 
         /// <summary>
-        /// This hook reports under the PreProcess1 label and code ILBO0011, not the PreProcess2
-        /// code, so a message from it is filed with PreProcess1 entries.
+        /// This hook reports under the PreProcess2 label and code ILBO0012, like the other
+        /// PreProcess2 hooks.
         /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
@@ -1556,7 +1556,7 @@ namespace sinmntinv_
             }
             catch (Exception e)
             {
-                FillMessageObject("sinmntinvvatcal : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("sinmntinvvatcal : PreProcess2()", "ILBO0012", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1569,7 +1569,7 @@ namespace sinmntinv_
             }
             catch (Exception e)
             {
-                FillMessageObject("sinmntinvvatcal : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("sinmntinvvatcal : PreProcess2()", "ILBO0012", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1655,7 +1655,7 @@ namespace sinmntinv_
         }
 
         /// <summary>
-        /// This hook reports under the PreProcess1 label and code ILBO0011, not ILBO0013.
+        /// This hook reports under the PreProcess3 label and code ILBO0013.
         /// </summary>
         public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
@@ -1665,7 +1665,7 @@ namespace sinmntinv_
             }
             catch (Exception e)
             {
-                FillMessageObject("sinmntinvvatcal : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("sinmntinvvatcal : PreProcess3()", "ILBO0013", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1678,7 +1678,7 @@ namespace sinmntinv_
             }
             catch (Exception e)
             {
-                FillMessageObject("sinmntinvvatcal : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("sinmntinvvatcal : PreProcess3()", "ILBO0013", e.Message);
                 throw new Exception(e.Message, e);
             }
         }

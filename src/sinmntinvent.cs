@@ -34,7 +34,7 @@ namespace sinmntinv_
 			{
 				//--USERCODE4BEGIN--
 				//--USERCODE4END--
-				return (IControl)(null);
+				return null;
 				//--METHODEND--
 			}
 			catch(Exception exx)
@@ -110,7 +110,7 @@ namespace sinmntinv_
 			{
 				//--USERCODE8BEGIN--
 				//--USERCODE8END--
-				return (IGlobalVariable)(null);
+				return null;
 				//--METHODEND--
 			}
 			catch(Exception exx)
@@ -915,7 +915,7 @@ namespace sinmntinv_
 			{
 				//--USERCODE37BBEGIN--
 				//--USERCODE37BEND--
-				return (IControl)(null);
+				return null;
 				//--METHODEND--
 			}
 			catch(Exception exx)
@@ -934,7 +934,7 @@ namespace sinmntinv_
 			{
 				//--USERCODE37BBEGIN--
 				//--USERCODE37BEND--
-				return (IControl)(null);
+				return null;
 				//--METHODEND--
 			}
 			catch(Exception exx)
@@ -954,7 +954,7 @@ namespace sinmntinv_
 			{
 				//--USERCODE38BBEGIN--
 				//--USERCODE38BEND--
-				return (IControl)(null);
+				return null;
 				//--METHODEND--
 			}
 			catch(Exception exx)
@@ -973,7 +973,7 @@ namespace sinmntinv_
 			{
 				//--USERCODE38BBEGIN--
 				//--USERCODE38BEND--
-				return (IControl)(null);
+				return null;
 				//--METHODEND--
 			}
 			catch(Exception exx)
@@ -997,7 +997,7 @@ namespace sinmntinv_
 			{
 				//--USERCODE39BBEGIN--
 				//--USERCODE39BEND--
-				return (IControl)(null);
+				return null;
 				//--METHODEND--
 			}
 			catch(Exception exxx)
@@ -1016,7 +1016,7 @@ namespace sinmntinv_
 			{
 				//--USERCODE39BBEGIN--
 				//--USERCODE39BEND--
-				return (IControl)(null);
+				return null;
 				//--METHODEND--
 			}
 			catch(Exception exxx)
@@ -1404,7 +1404,7 @@ namespace sinmntinv_
 			{
 				//--USERCODE49BBEGIN--
 				//--USERCODE49BEND--
-				return (IGlobalVariable)(null);
+				return null;
 				//--METHODEND--
 			}
 			catch(Exception exx)
@@ -1423,7 +1423,7 @@ namespace sinmntinv_
 			{
 				//--USERCODE49BBEGIN--
 				//--USERCODE49BEND--
-				return (IGlobalVariable)(null);
+				return null;
 				//--METHODEND--
 			}
 			catch(Exception exx)
@@ -2322,7 +2322,7 @@ namespace sinmntinv_
 			{
 				//--USERCODE74BBEGIN--
 				//--USERCODE74BEND--
-				return (object)(null);
+				return null;
 				//--METHODEND--
 			}
 			catch(Exception exx)
@@ -2341,7 +2341,7 @@ namespace sinmntinv_
 			{
 				//--USERCODE74BBEGIN--
 				//--USERCODE74BEND--
-				return (object)(null);
+				return null;
 				//--METHODEND--
 			}
 			catch(Exception exx)
@@ -2361,7 +2361,7 @@ namespace sinmntinv_
 			{
 				//--USERCODE75BBEGIN--
 				//--USERCODE75BEND--
-				return (object)(null);
+				return null;
 				//--METHODEND--
 			}
 			catch(Exception exx)
@@ -2380,7 +2380,7 @@ namespace sinmntinv_
 			{
 				//--USERCODE75BBEGIN--
 				//--USERCODE75BEND--
-				return (object)(null);
+				return null;
 				//--METHODEND--
 			}
 			catch(Exception exx)
@@ -2400,7 +2400,7 @@ namespace sinmntinv_
 			{
 				//--USERCODE76BBEGIN--
 				//--USERCODE76BEND--
-				return (object)(null);
+				return null;
 				//--METHODEND--
 			}
 			catch(Exception exxx)
@@ -2419,7 +2419,7 @@ namespace sinmntinv_
 			{
 				//--USERCODE76BBEGIN--
 				//--USERCODE76BEND--
-				return (object)(null);
+				return null;
 				//--METHODEND--
 			}
 			catch(Exception exxx)

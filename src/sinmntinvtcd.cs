@@ -27,10 +27,7 @@ namespace sinmntinv_
         {
             try
             {
-                // The local is typed IControl so that a hook body can later assign a control
-                // before returning.
-                IControl ctrl = null;
-                return ctrl;
+                return null;
 
             }
             catch (Exception Excp)
@@ -101,8 +98,7 @@ namespace sinmntinv_
         {
             try
             {
-                IGlobalVariable gblvar = null;
-                return gblvar;
+                return null;
             }
             catch (Exception Excp)
             {
@@ -690,8 +686,7 @@ namespace sinmntinv_
         {
             try
             {
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (Exception Excp)
             {
@@ -703,8 +698,7 @@ namespace sinmntinv_
         {
             try
             {
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (Exception Excp)
             {
@@ -717,8 +711,7 @@ namespace sinmntinv_
         {
             try
             {
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (Exception Excp)
             {
@@ -730,8 +723,7 @@ namespace sinmntinv_
         {
             try
             {
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (Exception Excp)
             {
@@ -744,8 +736,7 @@ namespace sinmntinv_
         {
             try
             {
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (Exception Excp)
             {
@@ -757,8 +748,7 @@ namespace sinmntinv_
         {
             try
             {
-                IControl ctrl = null;
-                return ctrl;
+                return null;
             }
             catch (Exception Excp)
             {
@@ -1011,8 +1001,7 @@ namespace sinmntinv_
         {
             try
             {
-                IGlobalVariable gblvar = null;
-                return gblvar;
+                return null;
             }
             catch (Exception Excp)
             {
@@ -1024,8 +1013,7 @@ namespace sinmntinv_
         {
             try
             {
-                IGlobalVariable gblvar = null;
-                return gblvar;
+                return null;
             }
             catch (Exception Excp)
             {

@@ -45,9 +45,7 @@ namespace sinmntinv_
         {
             try
             {
-                string result = "";
-
-                return(result);
+                return("");
             }
             catch (Exception e)
             {
@@ -282,9 +280,7 @@ namespace sinmntinv_
         {
             try
             {
-                string sTargetURL = "";
-
-                return(sTargetURL);
+                return("");
             }
             catch (Exception e)
             {
@@ -771,9 +767,7 @@ namespace sinmntinv_
         {
             try
             {
-                string result = "";
-
-                return(result);
+                return("");
             }
             catch (Exception e)
             {
@@ -786,9 +780,7 @@ namespace sinmntinv_
         {
             try
             {
-                string result = "";
-
-                return(result);
+                return("");
             }
             catch (Exception e)
             {
@@ -801,9 +793,7 @@ namespace sinmntinv_
         {
             try
             {
-                string result = "";
-
-                return(result);
+                return("");
             }
             catch (Exception e)
             {
@@ -816,9 +806,7 @@ namespace sinmntinv_
         {
             try
             {
-                string result = "";
-
-                return(result);
+                return("");
             }
             catch (Exception e)
             {
@@ -831,9 +819,7 @@ namespace sinmntinv_
         {
             try
             {
-                string result = "";
-
-                return(result);
+                return("");
             }
             catch (Exception e)
             {
@@ -846,9 +832,7 @@ namespace sinmntinv_
         {
             try
             {
-                string result = "";
-
-                return(result);
+                return("");
             }
             catch (Exception e)
             {
@@ -2051,9 +2035,7 @@ namespace sinmntinv_
         {
             try
             {
-                string sTargetURL = "";
-
-                return(sTargetURL);
+                return("");
             }
             catch (Exception e)
             {
@@ -2066,9 +2048,7 @@ namespace sinmntinv_
         {
             try
             {
-                string sTargetURL = "";
-
-                return(sTargetURL);
+                return("");
             }
             catch (Exception e)
             {
@@ -2081,9 +2061,7 @@ namespace sinmntinv_
         {
             try
             {
-                string sTargetURL = "";
-
-                return(sTargetURL);
+                return("");
             }
             catch (Exception e)
             {
